@@ -41,8 +41,8 @@ namespace ErrorDescription
 
         private void Convert()
         {
-            //initialize Package, an SSIS application container
-            Package pkg = new Package();
+            //initialize Package, an SSIS application container, disposed with its task and component when Convert returns
+            using Package pkg = new Package();
             //instantiate the data flow task, to create an instance of Pipeline Application
             Executable e = pkg.Executables.Add("DTS.Pipeline");
             TaskHost td = (TaskHost)e;
